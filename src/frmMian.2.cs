@@ -183,6 +183,39 @@ namespace AVL02ConfigSoft
         {
             txtSport.Text = "";
         }
+        private void btnSend_Click(object sender, EventArgs e)
+        {
+            if (SPort.IsOpen)
+            {
+                SPort.Write(txtSend.Text);
+                SettxtSport(txtSend.Text);
+            }
+            else
+            {
+                Tools.ShowMessage("Serial Port is not open,Please Open it before write data!", MessageBoxIcon.Asterisk);
+            }
+        }
+        private void radIP_CheckedChanged(object sender, EventArgs e)
+        {
+            txtIP.Enabled = radIP.Checked;
+        }
+        private void radDNS_CheckedChanged(object sender, EventArgs e)
+        {
+            txtDomain.Enabled = radDNS.Checked;
+            txtDNS1.Enabled = radDNS.Checked;
+            txtDNS2.Enabled = radDNS.Checked;
+        }
+        /// <summary>
+        /// A device read also stores save.bin only while "Default Save" is checked.
+        /// </summary>
+        private void SetAPPSave()
+        {
+            IsSave = chkAPPSave.Checked;
+        }
+        private void chkAPPSave_CheckedChanged(object sender, EventArgs e)
+        {
+            SetAPPSave();
+        }
         /// <summary>
         /// 写入
         /// </summary>
@@ -920,6 +953,8 @@ namespace AVL02ConfigSoft
             // path.
             IAccess fileAccess = new BinaryFileAccess(fileName);
             ReadConfig(fileAccess);
+            // The image read becomes app_byte, as a device image does, so Write To File can follow.
+            app_byte = File.ReadAllBytes(fileName);
         }
     }
 }

@@ -29,7 +29,7 @@ namespace AVL02ConfigSoft
             typemodel.LowPower = (Convert.ToDouble(fileAccess.ReadLH(Tools.SetLow_PowerLADDR, Tools.SetLow_PowerHADDR)) / 100).ToString();
             typemodel.LowAotuShutDown = (Convert.ToDouble(fileAccess.ReadLH(Tools.SetLow_AotuShutDownLADDR, Tools.SetLow_AotuShutDownHADDR)) / 100).ToString();
             typemodel.OverSpeedState = fileAccess.ReadbyteCount(Tools.SetOver_SpeedStateADDR, Tools.SetOver_SpeedStateLEN);
-            typemodel.OverSpeed = fileAccess.ReadLH(Tools.SetOver_SpeedLADDR, Tools.SetOver_SpeedHADDR).ToString();
+            typemodel.OverSpeed = (fileAccess.ReadLH(Tools.SetOver_SpeedLADDR, Tools.SetOver_SpeedHADDR) / 5).ToString();
             typemodel.OverSpeedCount = Convert.ToInt32(fileAccess.ReadByte(Tools.SetOver_SpeedCountADDR)).ToString();
             typemodel.OverSpeedInterval = fileAccess.ReadLH(Tools.SetOver_SpeedIntervalLADDR, Tools.SetOver_SpeedIntervalHADDR).ToString();
             typemodel.Geolat1 = fileAccess.ReadString(Tools.SetGEO_lat1ADDR, Tools.SetGEO_lat1LEN).ToString();
@@ -68,7 +68,7 @@ namespace AVL02ConfigSoft
             typemodel.ParkingState = fileAccess.ReadbyteCount(Tools.SetParking_stateADDR, Tools.SetParking_stateLEN);
             typemodel.OilSenserEmpty = fileAccess.ReadLH(Tools.SetOilSenser_EmptyLADDR, Tools.SetOilSenser_EmptyHADDR).ToString();
             typemodel.OilSenserFull = fileAccess.ReadLH(Tools.SetOilSenser_FullLADDR, Tools.SetOilSenser_FullHADDR).ToString();
-            typemodel.ShutOilSpeed = fileAccess.ReadLH(Tools.SetShutOil_SpeedLADDR, Tools.SetShutOil_SpeedHADDR).ToString();
+            typemodel.ShutOilSpeed = (fileAccess.ReadLH(Tools.SetShutOil_SpeedLADDR, Tools.SetShutOil_SpeedHADDR) / 5).ToString();
             typemodel.ShutOilOffTimes = fileAccess.ReadLH(Tools.SetShutOil_OffTimesLADDR, Tools.SetShutOil_OffTimesHADDR).ToString();
             typemodel.ShutOilOnTimes = fileAccess.ReadLH(Tools.SetShutOil_OnTimesLADDR, Tools.SetShutOil_OnTimesHADDR).ToString();
             typemodel.ShutOilShutTimes = (Convert.ToInt32(fileAccess.ReadByte(Tools.SetShutOil_ShutTimesADDR))).ToString();

@@ -43,8 +43,9 @@ namespace AVL02ConfigSoft
             WriteBit(Tools.SetOver_SpeedStateADDR, typemodel.OverSpeedState);
             WriteLH(Tools.SetOver_SpeedIntervalLADDR, Tools.SetOver_SpeedIntervalHADDR, typemodel.OverSpeedInterval);
             Write1byte(Tools.SetOver_SpeedCountADDR, typemodel.OverSpeedCount);
-            // Speed is packed times 5, so "60" becomes 300, stored as 44 low and 1 high.
-            WriteLH(Tools.SetOver_SpeedLADDR, Tools.SetOver_SpeedHADDR, typemodel.OverSpeed, 5);
+            // SetTypeModel already stored the speed times 5, so "60" on the form is 300, stored as
+            // 44 low and 1 high.
+            WriteLH(Tools.SetOver_SpeedLADDR, Tools.SetOver_SpeedHADDR, typemodel.OverSpeed);
 
             //009 Geo Fence Safe area setting
             WriteString(Tools.SetGEO_lat1ADDR, Tools.SetGEO_lat1LEN, typemodel.Geolat1);
@@ -516,6 +517,92 @@ namespace AVL02ConfigSoft
                 progressBar.Value = progressBar.Minimum;
             }
 
+        }
+
+        /// <summary>
+        /// Initialize: the same handshake and retry limit as WriteConfigFromPort, then the factory
+        /// reset, command 991, with the device's password.
+        /// </summary>
+        private void GetDO()
+        {
+            if (!SPort.IsOpen)
+            {
+                Tools.ShowMessage("Serial Port is not open,Please Open it before write data!", MessageBoxIcon.Asterisk);
+                return;
+            }
+            Program.frm.AddPBar();
+            SPort.Write("FFF");
+            Program.frm.SettxtSport("FFF");
+            System.Threading.Thread.Sleep(1000);
+            string Hstr = SPort.ReadExisting();
+            Program.frm.SettxtSport(Hstr);
+            if (DOnum < 10)
+            {
+                if (SplitstrOutGPS(Hstr))
+                {
+                    WriteReOpen(txtOldPassword.Text != "" ? txtOldPassword.Text : "000000");
+                    progressBar.Value = progressBar.Minimum;
+                    Tools.ShowMessage("Initialize OK!", MessageBoxIcon.Information);
+                }
+                else
+                {
+                    DOnum++;
+                    GetDO();
+                }
+            }
+            else
+            {
+                progressBar.Value = progressBar.Maximum;
+            }
+        }
+
+        /// <summary>
+        /// Every filled box must hold a number inside the range its label shows; an empty box
+        /// passes, since WriteInstruction skips it. A filled password has 6 digits.
+        /// </summary>
+        private bool AllCheck()
+        {
+            if (txtPassword.Text != "" && !System.Text.RegularExpressions.Regex.IsMatch(txtPassword.Text, "^[0-9]{6}$"))
+            {
+                Tools.ShowMessage("Password must be 6 digits!", MessageBoxIcon.Asterisk);
+                return false;
+            }
+            object[,] ranges = {
+                { txtSMSTimerInterval, "SMS Time Interval", 0, 60000 },
+                { txtCount, "Count", 0, 999 },
+                { txtOverSpeedValue, "Over Speed Value", 10, 250 },
+                { txtKeepOverSpeedTime, "Keep Over Speed Time", 10, 255 },
+                { txtSendAlarmInterval, "Send Alarm Interval", 1, 999 },
+                { txtIntoSleepWaitingTime, "Waiting Time to Sleep", 30, 65536 },
+                { txtTrembleTimetoWakeup, "Tremble Time to Wake up", 1, 254 },
+                { txtGEOSendAlarmInterval, "GEO Send Alarm Interval", 10, 360 },
+                { txtLowBatteryAlarm, "Low Battery Alarm", 3.5, 4.2 },
+                { txtShutDownVoltage, "Shut Down Voltage", 3.4, 4.2 },
+                { txtForward, "Forward Acceleration", 0, 2000 },
+                { txtReverse, "Reverse Acceleration", 0, 2000 },
+                { txtMaxSpeed, "Max Speed", 0, 999 },
+                { txtIntervalOutAOff, "Interval Out A off", 0, 60000 },
+                { txtIntervalOutAOn, "Interval Out A on", 0, 60000 },
+                { txtOutACount, "Count (Out A)", 0, 99 },
+                { txtOilPercentEmpty, "Voltage when No Oil", 0, 2000 },
+                { txtOilPercentFull, "Voltage when Full Oil", 0, 2000 },
+                { txtPort, "Port", 0, 65534 },
+                { txtTimeInterval, "GPRS Time Interval", 0, 999 },
+                { txtGPSSendTimes, "GPS Send Times", 0, 999 } };
+            for (int i = 0; i < ranges.GetLength(0); i++)
+            {
+                string text = ((TextBox)ranges[i, 0]).Text;
+                double min = Convert.ToDouble(ranges[i, 2]);
+                double max = Convert.ToDouble(ranges[i, 3]);
+                double value;
+                if (text != "" && (!double.TryParse(text, System.Globalization.NumberStyles.Float,
+                    System.Globalization.CultureInfo.InvariantCulture, out value) || value < min || value > max))
+                {
+                    Tools.ShowMessage(string.Format("{0} must be a number from {1} to {2}!", ranges[i, 1], ranges[i, 2], ranges[i, 3]), MessageBoxIcon.Asterisk);
+                    return false;
+                }
+            }
+            return true;
         }
 
         private void WriteInstruction()

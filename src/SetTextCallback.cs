@@ -1,0 +1,4 @@
+namespace AVL02ConfigSoft
+{
+    public delegate void SetTextCallback(string text);
+}
