@@ -1,0 +1,103 @@
+using System.IO;
+using Xunit;
+
+namespace AVL02ConfigSoft.Tests
+{
+    public class WriteToDeviceTests
+    {
+        // The tracker's image with password 000000, read into a new form over an open port.
+        private static frmMian ReadDevice()
+        {
+            string image = Harness.ZeroImage();
+            new BinaryFileAccess(image).WriteString(Tools.SetUser_PasswordADDR, Tools.SetUser_PasswordLEN, "000000");
+            File.Copy(image, Harness.DeviceImage, true);
+            frmMian form = Harness.Start();
+            Harness.OpenPort(form);
+            Assert.Contains("Read OK!", Harness.Answer(form.ReadFromDevice));
+            return form;
+        }
+
+        private static void FillInRange(frmMian form)
+        {
+            Harness.FillExample(form);
+            Harness.SetText(form, "txtKeepOverSpeedTime", "10");
+            Harness.SetText(form, "txtSendAlarmInterval", "30");
+            Harness.SetText(form, "txtIntoSleepWaitingTime", "60");
+            Harness.SetText(form, "txtTrembleTimetoWakeup", "10");
+        }
+
+        [Fact]
+        public void WriteToDeviceSendsTheFormAsCommands()
+        {
+            using (frmMian form = ReadDevice())
+            {
+                FillInRange(form);
+                long from = Harness.DeviceLogLength();
+                Assert.Contains("Write OK!", Harness.Answer(form.WriteToDevice));
+                string log = Harness.DeviceLog(from);
+                Assert.Contains("*000000,001,123456#", log);
+                Assert.Contains("*123456,002,30,5#", log);
+                Assert.Contains("*123456,004,370,350#", log);
+                Assert.Contains("*123456,005,0,60,10,30#", log);
+                Assert.Contains("*123456,006,22.5,114.1,22.6,114.2,60,0#", log);
+                Assert.Contains("*123456,015,0,127.0.0.1,5000#", log);
+            }
+        }
+
+        [Fact]
+        public void AllCheckRefusesAValueOutOfRangeAndPassesEmptyBoxes()
+        {
+            using (frmMian form = ReadDevice())
+            {
+                FillInRange(form);
+                Harness.SetText(form, "txtOverSpeedValue", "300");
+                long from = Harness.DeviceLogLength();
+                Assert.Equal(new[] { "Program is ready to write device from config data ,\r it may takes several minutes,please wait for it!",
+                    "Over Speed Value must be a number from 10 to 250!" }, Harness.Answer(form.WriteToDevice));
+                Assert.Equal("", Harness.DeviceLog(from));
+
+                Harness.SetText(form, "txtPassword", "12345");
+                bool passed = true;
+                Assert.Equal(new[] { "Password must be 6 digits!" }, Harness.Answer(() => passed = (bool)Harness.Call(form, "AllCheck")));
+                Assert.False(passed);
+
+                form.ClearContols();
+                Assert.True((bool)Harness.Call(form, "AllCheck"));
+            }
+        }
+
+        [Fact]
+        public void InitializeSendsTheFactoryReset()
+        {
+            using (frmMian form = Harness.Start())
+            {
+                long from = Harness.DeviceLogLength();
+                Assert.Equal(new[] { "DO you make sure initialization the unit?", Harness.NotOpen },
+                    Harness.Answer(() => Harness.Click(form, "button2_Click")));
+                Harness.OpenPort(form);
+                Assert.Contains("Initialize OK!", Harness.Answer(() => Harness.Click(form, "button2_Click")));
+                Assert.Equal("*000000,991#", Harness.DeviceLog(from).Trim());
+            }
+        }
+
+        [Fact]
+        public void WriteConfigDeviceStoresTheFormInTheTrackerImage()
+        {
+            using (frmMian form = ReadDevice())
+            {
+                FillInRange(form);
+                Assert.Contains("Write OK!", Harness.Answer(form.WriteConfigDevice));
+                BinaryFileAccess stored = new BinaryFileAccess(Harness.DeviceImage);
+                Assert.Equal(300, stored.ReadLH(Tools.SetOver_SpeedLADDR, Tools.SetOver_SpeedHADDR));
+                Assert.Equal("123456", stored.ReadString(Tools.SetUser_PasswordADDR, Tools.SetUser_PasswordLEN));
+
+                form.ClearContols();
+                Assert.Contains("Read OK!", Harness.Answer(form.ReadFromDevice));
+                Assert.Equal("60", Harness.Text(form, "txtOverSpeedValue"));
+                Assert.Equal("30", Harness.Text(form, "txtMaxSpeed"));
+                Assert.Equal("3.7", Harness.Text(form, "txtLowBatteryAlarm"));
+                Assert.Equal("internet", Harness.Text(form, "txtAPN"));
+            }
+        }
+    }
+}
