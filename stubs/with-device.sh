@@ -13,7 +13,8 @@ export AVL_DEVICE_LOG=${AVL_DEVICE_LOG:-/tmp/avl-device.log}
 mkdir -p "$here/bin"
 gcc -shared -fPIC -O2 -o "$here/bin/libptyserial.so" "$here/ptyserial.c" -ldl
 dotnet build "$here/tracker/Tracker.csproj" -nologo -v q -o "$here/bin/tracker" > /dev/null
-rm -f /dev/ttyUSB0 /tmp/avl-device
+[ -L /dev/ttyUSB0 ] && rm -f /dev/ttyUSB0
+rm -f /tmp/avl-device
 socat pty,raw,echo=0,link=/dev/ttyUSB0 pty,raw,echo=0,link=/tmp/avl-device &
 socat_pid=$!
 for i in $(seq 50); do [ -e /tmp/avl-device ] && [ -e /dev/ttyUSB0 ] && break; sleep 0.1; done

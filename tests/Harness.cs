@@ -7,7 +7,6 @@ using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
-using AVL02ConfigSoft;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
