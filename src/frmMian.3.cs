@@ -167,6 +167,7 @@ namespace AVL02ConfigSoft
             fileAccess.WriteLH(Tools.SetSMS_TimesLADDR, Tools.SetSMS_TimesHADDR, typemodel.SmsTimes);
             fileAccess.WriteString(Tools.SetSOS_SMSNumberADDR, Tools.SetSOS_SMSNumberLEN, typemodel.SosSMSNumber);
             fileAccess.WriteString(Tools.SetSOS_CallNumberADDR, Tools.SetSOS_CallNumberLEN, typemodel.SosCallNumber);
+            fileAccess.WritebyteCount(Tools.SetSOS_EnableSetStart, Tools.SetSOS_EnableSetOffset, typemodel.SosEnable);
             // The voltage is stored as hundredths in a 16-bit field. For example, "11.5" is
             // written as 1150. Convert.ToUInt16 rounds to the nearest integer and throws above
             // 655.35 or below zero.

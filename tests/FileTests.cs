@@ -53,6 +53,20 @@ namespace AVL02ConfigSoft.Tests
         }
 
         [Fact]
+        public void WriteToFileKeepsTheSosFlagsRead()
+        {
+            using (frmMian form = Harness.Start())
+            {
+                string read = Harness.ZeroImage();
+                new BinaryFileAccess(read).WriteByte(Tools.SetSOS_EnableSetStart, 1);
+                Harness.Call(form, "ReadConfigFromFile", read);
+                string saved = Harness.ZeroImage();
+                Harness.Call(form, "WriteConfigToFile", saved);
+                Assert.Equal(1, File.ReadAllBytes(saved)[Tools.SetSOS_EnableSetStart]);
+            }
+        }
+
+        [Fact]
         public void FileShorterThanAnImageEndsInAnError()
         {
             using (frmMian form = Harness.Start())
