@@ -325,6 +325,8 @@ namespace AVL02ConfigSoft
             progressBar.Value = progressBar.Minimum;
             Program.frm.AddPBar();
             // The form is copied into typemodel before the packets are built and sent.
+            // DOnum restarts at 0, so the handshake gets its retries.
+            DOnum = 0;
             SetTypeModel();
             ConstructionPackets();
             WriteDataPackets();  
@@ -419,11 +421,16 @@ namespace AVL02ConfigSoft
                 Program.frm.SettxtSport("Write OK!");
                 Tools.ShowMessage("Write OK!", MessageBoxIcon.Asterisk); 
             }
-            else
+            else if (DOnum < 10)
             {
                 // If the reply to "FFF" fails SplitstrOutGPS, the whole handshake is retried by
-                // recursion. There is no limit on the number of attempts.
+                // recursion, as in WriteConfigFromPort, until DOnum reaches 10.
+                DOnum++;
                 WriteDataPackets();
+            }
+            else
+            {
+                progressBar.Value = progressBar.Maximum;
             }
         }       
          public byte GetByteByStr(string str)

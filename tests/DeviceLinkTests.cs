@@ -58,29 +58,18 @@ namespace AVL02ConfigSoft.Tests
         [Fact]
         public void FrameWithAWrongCrcMakesGetPacketReturnNull()
         {
-            File.Delete("/dev/ttyUSB9");
-            File.Delete("/tmp/avl-test-device");
-            using (Process cable = Process.Start("socat", "pty,raw,echo=0,link=/dev/ttyUSB9 pty,raw,echo=0,link=/tmp/avl-test-device"))
+            Harness.WithTestCable(device =>
             {
-                try
+                using (SerialPort port = new SerialPort("/dev/ttyUSB9", 38400))
                 {
-                    Assert.True(Harness.WaitFor(() => File.Exists("/dev/ttyUSB9") && File.Exists("/tmp/avl-test-device")));
-                    using (FileStream device = new FileStream("/tmp/avl-test-device", FileMode.Open, FileAccess.ReadWrite, FileShare.ReadWrite, 1))
-                    using (SerialPort port = new SerialPort("/dev/ttyUSB9", 38400))
-                    {
-                        Thread answer = new Thread(() => PlayDeviceWithABadFrame(device));
-                        answer.IsBackground = true;
-                        answer.Start();
-                        port.Open();
-                        Assert.Null(new SerialPortAccess(port).GetPacket());
-                        Assert.True(answer.Join(5000));
-                    }
+                    Thread answer = new Thread(() => PlayDeviceWithABadFrame(device));
+                    answer.IsBackground = true;
+                    answer.Start();
+                    port.Open();
+                    Assert.Null(new SerialPortAccess(port).GetPacket());
+                    Assert.True(answer.Join(5000));
                 }
-                finally
-                {
-                    cable.Kill();
-                }
-            }
+            });
         }
 
         // Answers "FFF" with "OUT GPS" and "&UPR,16#" with 16 zero frames, the fifth with a

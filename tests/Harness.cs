@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.IO.Ports;
 using System.Linq;
@@ -102,6 +103,31 @@ namespace AVL02ConfigSoft.Tests
             Get<ComboBox>(form, "cmbSP").Text = "/dev/ttyUSB0";
             Click(form, "btnOpenPort_Click");
             WaitFor(() => Get<SerialPort>(form, "SPort").IsOpen);
+        }
+
+        /// <summary>
+        /// Runs the test over a second cable, /dev/ttyUSB9 to /tmp/avl-test-device, whose device
+        /// end the test plays itself.
+        /// </summary>
+        public static void WithTestCable(Action<FileStream> test)
+        {
+            File.Delete("/dev/ttyUSB9");
+            File.Delete("/tmp/avl-test-device");
+            using (Process cable = Process.Start("socat", "pty,raw,echo=0,link=/dev/ttyUSB9 pty,raw,echo=0,link=/tmp/avl-test-device"))
+            {
+                try
+                {
+                    Assert.True(WaitFor(() => File.Exists("/dev/ttyUSB9") && File.Exists("/tmp/avl-test-device")));
+                    using (FileStream device = new FileStream("/tmp/avl-test-device", FileMode.Open, FileAccess.ReadWrite, FileShare.ReadWrite, 1))
+                    {
+                        test(device);
+                    }
+                }
+                finally
+                {
+                    cable.Kill();
+                }
+            }
         }
 
         public static bool WaitFor(Func<bool> condition)

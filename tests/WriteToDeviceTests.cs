@@ -1,4 +1,9 @@
+using System;
 using System.IO;
+using System.IO.Ports;
+using System.Text;
+using System.Threading;
+using System.Windows.Forms;
 using Xunit;
 
 namespace AVL02ConfigSoft.Tests
@@ -77,6 +82,57 @@ namespace AVL02ConfigSoft.Tests
                 Harness.OpenPort(form);
                 Assert.Contains("Initialize OK!", Harness.Answer(() => Harness.Click(form, "button2_Click")));
                 Assert.Equal("*000000,991#", Harness.DeviceLog(from).Trim());
+            }
+        }
+
+        [Fact]
+        public void WriteConfigDeviceGivesUpWhenTheTrackerDoesNotAnswer()
+        {
+            using (frmMian form = Harness.Start())
+            {
+                Harness.Call(form, "ReadConfigFromFile", Harness.ZeroImage());
+                FillInRange(form);
+                Harness.WithTestCable(device =>
+                {
+                    // Silent for 11 handshakes, then "OUT GPS" to each "FFF", which only a
+                    // twelfth attempt would see.
+                    int handshakes = 0;
+                    Thread tracker = new Thread(() =>
+                    {
+                        byte[] buf = new byte[512];
+                        string received = "";
+                        try
+                        {
+                            for (int n; (n = device.Read(buf, 0, buf.Length)) > 0; )
+                            {
+                                received += Encoding.ASCII.GetString(buf, 0, n);
+                                for (; received.Contains("FFF"); handshakes++)
+                                {
+                                    received = received.Substring(received.IndexOf("FFF") + 3);
+                                    if (handshakes >= 11)
+                                    {
+                                        device.Write(Encoding.ASCII.GetBytes("OUT GPS\r\n"), 0, 9);
+                                        device.Flush();
+                                    }
+                                }
+                            }
+                        }
+                        catch (Exception)
+                        {
+                            // The cable is taken away at the end of the test.
+                        }
+                    });
+                    tracker.IsBackground = true;
+                    tracker.Start();
+                    SerialPort port = Harness.Get<SerialPort>(form, "SPort");
+                    port.PortName = "/dev/ttyUSB9";
+                    port.Open();
+                    Assert.Empty(Harness.Answer(form.WriteConfigDevice));
+                    Assert.Equal(11, handshakes);
+                    ToolStripProgressBar bar = Harness.Get<ToolStripProgressBar>(form, "progressBar");
+                    Assert.Equal(bar.Maximum, bar.Value);
+                    port.Close();
+                });
             }
         }
 
