@@ -42,9 +42,8 @@ namespace AVL02ConfigSoft
             try
             {
                 cmbSP.Items.Clear();
-                // OpenPort runs on a thread-pool thread and sets control properties directly. This
-                // turns off the check that would otherwise throw InvalidOperationException on
-                // those cross-thread calls.
+                // OpenPort hands its work to the form's thread with Invoke, so it touches no
+                // control across threads; this check stays off as before.
                 Control.CheckForIllegalCrossThreadCalls = false;
                 string[] PortNames = SerialPort.GetPortNames();//获取串口
                 foreach (string PortName in PortNames)
@@ -80,8 +79,8 @@ namespace AVL02ConfigSoft
         /// <param name="e"></param>
         private void btnOpenPort_Click(object sender, EventArgs e)
         {
-            // Opening or closing the port runs on a thread-pool thread, so the form's thread is
-            // not held up while SerialPort.Open waits on the device.
+            // The work item hands opening or closing the port back to the form's thread, so two
+            // quick clicks run one after the other.
             System.Threading.WaitCallback waitOpenPort = new System.Threading.WaitCallback(OpenPort);
             System.Threading.ThreadPool.QueueUserWorkItem(waitOpenPort);
         }
@@ -89,6 +88,11 @@ namespace AVL02ConfigSoft
         {
             try
             {
+                if (this.InvokeRequired)
+                {
+                    this.Invoke(new System.Threading.WaitCallback(OpenPort), new object[] { state });
+                    return;
+                }
                 // The button caption is the only open/closed state. "Open" means the port is
                 // closed, and any other caption closes it.
                 if (btnOpenPort.Text.ToLower() == ("open"))
@@ -125,7 +129,9 @@ namespace AVL02ConfigSoft
                 }
             }
             catch (Exception ex)
-            { }
+            {
+                Tools.ShowMessage(ex.Message, MessageBoxIcon.Asterisk);
+            }
         }
 
         /// <summary>

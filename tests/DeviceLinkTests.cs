@@ -1,5 +1,5 @@
 using System;
-using System.Diagnostics;
+using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.IO.Ports;
@@ -18,6 +18,8 @@ namespace AVL02ConfigSoft.Tests
             using (frmMian form = Harness.Start())
             {
                 ToolStripStatusLabel status = Harness.Get<ToolStripStatusLabel>(form, "SerialPortStatus");
+                List<int> threads = new List<int>();
+                Harness.Get<Button>(form, "btnOpenPort").TextChanged += (s, e) => threads.Add(Thread.CurrentThread.ManagedThreadId);
                 Harness.OpenPort(form);
                 Assert.True(Harness.WaitFor(() => status.BackColor == Color.LimeGreen));
                 Assert.Equal("The Port /dev/ttyUSB0 is open successfully!", status.Text);
@@ -26,6 +28,9 @@ namespace AVL02ConfigSoft.Tests
                 Assert.True(Harness.WaitFor(() => status.BackColor == Color.Red));
                 Assert.Equal("The Port is Closed!", status.Text);
                 Assert.False(Harness.Get<SerialPort>(form, "SPort").IsOpen);
+                // The work item changes the form on the form's own thread.
+                int formThread = Thread.CurrentThread.ManagedThreadId;
+                Assert.Equal(new[] { formThread, formThread }, threads);
             }
         }
 
