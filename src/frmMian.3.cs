@@ -324,9 +324,9 @@ namespace AVL02ConfigSoft
         {
             progressBar.Value = progressBar.Minimum;
             Program.frm.AddPBar();
-            // The form is copied into typemodel before the packets are built and sent.
             // DOnum restarts at 0, so the handshake gets its retries.
             DOnum = 0;
+            // The form is copied into typemodel before the packets are built and sent.
             SetTypeModel();
             ConstructionPackets();
             WriteDataPackets();  
