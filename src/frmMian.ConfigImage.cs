@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Text;
 using System.Windows.Forms;
-using AVL02ConfigSoft;
 using System.Threading;
 using System.Collections;
 using System.IO.Ports;
@@ -18,40 +17,40 @@ namespace AVL02ConfigSoft
             // half-finished load afterwards.
             progressBar.Value = progressBar.Minimum;
             //1. common module
-            typemodel.UserPassWord = fileAccess.ReadString(Tools.SetUser_PasswordADDR, Tools.SetUser_PasswordLEN).ToString();
+            typemodel.UserPassWord = fileAccess.ReadString(Tools.SetUser_PasswordADDR, Tools.SetUser_PasswordLEN);
             typemodel.SmsIntervals = fileAccess.ReadLH(Tools.SetSMS_IntervalsLADDR, Tools.SetSMS_IntervalsHADDR).ToString();
             typemodel.SmsTimes = fileAccess.ReadLH(Tools.SetSMS_TimesLADDR, Tools.SetSMS_TimesHADDR).ToString();
             typemodel.SosEnable = fileAccess.ReadbyteCount(Tools.SetSOS_EnableSetStart, Tools.SetSOS_EnableSetOffset);
-            typemodel.SosCallNumber = fileAccess.ReadString(Tools.SetSOS_CallNumberADDR, Tools.SetSOS_CallNumberLEN).ToString();
-            typemodel.SosSMSNumber = fileAccess.ReadString(Tools.SetSOS_SMSNumberADDR, Tools.SetSOS_SMSNumberLEN).ToString();
+            typemodel.SosCallNumber = fileAccess.ReadString(Tools.SetSOS_CallNumberADDR, Tools.SetSOS_CallNumberLEN);
+            typemodel.SosSMSNumber = fileAccess.ReadString(Tools.SetSOS_SMSNumberADDR, Tools.SetSOS_SMSNumberLEN);
             // This reverses the ×100 scaling used on write. For example, a stored 1150 is shown as
             // "11.5".
             typemodel.LowPower = (Convert.ToDouble(fileAccess.ReadLH(Tools.SetLow_PowerLADDR, Tools.SetLow_PowerHADDR)) / 100).ToString();
             typemodel.LowAotuShutDown = (Convert.ToDouble(fileAccess.ReadLH(Tools.SetLow_AotuShutDownLADDR, Tools.SetLow_AotuShutDownHADDR)) / 100).ToString();
             typemodel.OverSpeedState = fileAccess.ReadbyteCount(Tools.SetOver_SpeedStateADDR, Tools.SetOver_SpeedStateLEN);
             typemodel.OverSpeed = (fileAccess.ReadLH(Tools.SetOver_SpeedLADDR, Tools.SetOver_SpeedHADDR) / 5).ToString();
-            typemodel.OverSpeedCount = Convert.ToInt32(fileAccess.ReadByte(Tools.SetOver_SpeedCountADDR)).ToString();
+            typemodel.OverSpeedCount = fileAccess.ReadByte(Tools.SetOver_SpeedCountADDR).ToString();
             typemodel.OverSpeedInterval = fileAccess.ReadLH(Tools.SetOver_SpeedIntervalLADDR, Tools.SetOver_SpeedIntervalHADDR).ToString();
-            typemodel.Geolat1 = fileAccess.ReadString(Tools.SetGEO_lat1ADDR, Tools.SetGEO_lat1LEN).ToString();
-            typemodel.Geolong1 = fileAccess.ReadString(Tools.SetGEO_long1ADDR, Tools.SetGEO_long1LEN).ToString();
-            typemodel.Geolat2 = fileAccess.ReadString(Tools.SetGEO_lat2ADDR, Tools.SetGEO_lat2LEN).ToString();
-            typemodel.Geolong2 = fileAccess.ReadString(Tools.SetGEO_long2ADDR, Tools.SetGEO_long2LEN).ToString();
+            typemodel.Geolat1 = fileAccess.ReadString(Tools.SetGEO_lat1ADDR, Tools.SetGEO_lat1LEN);
+            typemodel.Geolong1 = fileAccess.ReadString(Tools.SetGEO_long1ADDR, Tools.SetGEO_long1LEN);
+            typemodel.Geolat2 = fileAccess.ReadString(Tools.SetGEO_lat2ADDR, Tools.SetGEO_lat2LEN);
+            typemodel.Geolong2 = fileAccess.ReadString(Tools.SetGEO_long2ADDR, Tools.SetGEO_long2LEN);
             typemodel.GeoInterval = fileAccess.ReadLH(Tools.SetGEO_IntervalLADDR, Tools.SetGEO_IntervalHADDR).ToString();
-            typemodel.GeoMode = Convert.ToInt32(fileAccess.ReadByte(Tools.SetGEO_ModeADDR));
+            typemodel.GeoMode = fileAccess.ReadByte(Tools.SetGEO_ModeADDR);
             typemodel.ExterndExternd = fileAccess.ReadbyteCount(Tools.SetExternd_ExterndADDR, Tools.SetExternd_ExterndLEN);
             //2. GPRS 
             typemodel.GsmBaudstate = fileAccess.ReadbyteCount(Tools.SetGSMBaud_stateADDR, Tools.SetGSMBaud_stateLEN);
-            typemodel.ApnAPN = fileAccess.ReadString(Tools.SetAPN_APNADDR, Tools.SetAPN_APNLEN).ToString();
-            typemodel.ApnUserName = fileAccess.ReadString(Tools.SetAPN_UserNameADDR, Tools.SetAPN_UserNameLEN).ToString();
-            typemodel.ApnPassword = fileAccess.ReadString(Tools.SetAPN_PasswordADDR, Tools.SetAPN_PasswordLEN).ToString();
+            typemodel.ApnAPN = fileAccess.ReadString(Tools.SetAPN_APNADDR, Tools.SetAPN_APNLEN);
+            typemodel.ApnUserName = fileAccess.ReadString(Tools.SetAPN_UserNameADDR, Tools.SetAPN_UserNameLEN);
+            typemodel.ApnPassword = fileAccess.ReadString(Tools.SetAPN_PasswordADDR, Tools.SetAPN_PasswordLEN);
             typemodel.DnsState = fileAccess.ReadbyteCount(Tools.SetDNS_stateADDR, Tools.SetDNS_stateLEN);
-            typemodel.DnsDNS1 = fileAccess.ReadString(Tools.SetDNS_DNS1ADDR, Tools.SetDNS_DNS1LEN).ToString();
-            typemodel.DnsDNS2 = fileAccess.ReadString(Tools.SetDNS_DNS2ADDR, Tools.SetDNS_DNS2LEN).ToString();
+            typemodel.DnsDNS1 = fileAccess.ReadString(Tools.SetDNS_DNS1ADDR, Tools.SetDNS_DNS1LEN);
+            typemodel.DnsDNS2 = fileAccess.ReadString(Tools.SetDNS_DNS2ADDR, Tools.SetDNS_DNS2LEN);
             typemodel.IpMode = fileAccess.ReadbyteCount(Tools.SetIP_ModeStart, Tools.SetIP_ModeOffset);
-            typemodel.IpIP = fileAccess.ReadString(Tools.SetIP_IPADDR, Tools.SetIP_IPLEN).ToString();
-            typemodel.IpPort = fileAccess.ReadString(Tools.SetIP_PortADDR, Tools.SetIP_PortLEN).ToString();
+            typemodel.IpIP = fileAccess.ReadString(Tools.SetIP_IPADDR, Tools.SetIP_IPLEN);
+            typemodel.IpPort = fileAccess.ReadString(Tools.SetIP_PortADDR, Tools.SetIP_PortLEN);
             typemodel.GprsState = fileAccess.ReadbyteCount(Tools.SetGPRS_stateADDR, Tools.SetGPRS_stateLEN);
-            typemodel.KeepInterval = Convert.ToInt32(fileAccess.ReadByte(Tools.SetKeep_IntervalADDR)).ToString();
+            typemodel.KeepInterval = fileAccess.ReadByte(Tools.SetKeep_IntervalADDR).ToString();
             typemodel.GprsInterval = fileAccess.ReadLH(Tools.SetGPRS_IntervalLADDR, Tools.SetGPRS_IntervalHADDR).ToString();
             typemodel.GprsTimes = fileAccess.ReadLH(Tools.SetGPRS_TimesLADDR, Tools.SetGPRS_TimesHADDR).ToString();
             typemodel.TcpState = fileAccess.ReadbyteCount(Tools.SetTCP_stateADDR, Tools.SetTCP_stateLEN);
@@ -62,7 +61,7 @@ namespace AVL02ConfigSoft
             typemodel.IoPort = fileAccess.ReadbyteCount(Tools.SetIO_PortADDR, Tools.SetIO_PortLEN);
             typemodel.HeatbeatSwitch = fileAccess.ReadbyteCount(Tools.SetHeatbeat_SwitchADDR, Tools.SetHeatbeat_SwitchLEN);
             typemodel.HeatbeatInterval = fileAccess.ReadLH(Tools.SetHeatbeat_IntervalLADDR, Tools.SetHeatbeat_IntervalHADDR).ToString();
-            typemodel.WakeupTime = (Convert.ToInt32(fileAccess.ReadByte(Tools.SetWakeup_TimeADDR))).ToString();
+            typemodel.WakeupTime = fileAccess.ReadByte(Tools.SetWakeup_TimeADDR).ToString();
             typemodel.SleepTime = fileAccess.ReadLH(Tools.SetSleep_TimeLADDR, Tools.SetSleep_TimeHADDR).ToString();
 
             typemodel.ParkingState = fileAccess.ReadbyteCount(Tools.SetParking_stateADDR, Tools.SetParking_stateLEN);
@@ -71,7 +70,7 @@ namespace AVL02ConfigSoft
             typemodel.ShutOilSpeed = (fileAccess.ReadLH(Tools.SetShutOil_SpeedLADDR, Tools.SetShutOil_SpeedHADDR) / 5).ToString();
             typemodel.ShutOilOffTimes = fileAccess.ReadLH(Tools.SetShutOil_OffTimesLADDR, Tools.SetShutOil_OffTimesHADDR).ToString();
             typemodel.ShutOilOnTimes = fileAccess.ReadLH(Tools.SetShutOil_OnTimesLADDR, Tools.SetShutOil_OnTimesHADDR).ToString();
-            typemodel.ShutOilShutTimes = (Convert.ToInt32(fileAccess.ReadByte(Tools.SetShutOil_ShutTimesADDR))).ToString();
+            typemodel.ShutOilShutTimes = fileAccess.ReadByte(Tools.SetShutOil_ShutTimesADDR).ToString();
             typemodel.ExterndSetting2 = fileAccess.ReadbyteCount(Tools.SetExternd_setting2ADDR, Tools.SetExternd_setting2LEN);
 
             typemodel.SendType = fileAccess.ReadbyteCount(Tools.SetSendType_stateADDR, Tools.SetSendType_stateLEN);
@@ -97,8 +96,7 @@ namespace AVL02ConfigSoft
             txtSMSNumber.Text = typemodel.SosSMSNumber;
             txtLowBatteryAlarm.Text = typemodel.LowPower;
             txtShutDownVoltage.Text = typemodel.LowAotuShutDown;
-            BitArray portStates = (BitArray)(typemodel.OverSpeedState);
-            SetSpeedState(portStates);
+            SetSpeedState(typemodel.OverSpeedState);
             txtOverSpeedValue.Text = typemodel.OverSpeed;
             txtKeepOverSpeedTime.Text = typemodel.OverSpeedCount;
             txtSendAlarmInterval.Text = typemodel.OverSpeedInterval;
@@ -111,28 +109,22 @@ namespace AVL02ConfigSoft
             // ArgumentOutOfRangeException.
             cmbGEOState.SelectedIndex = typemodel.GeoMode;
             //Externd
-            BitArray externdInfo = (BitArray)(typemodel.ExterndExternd);
-            SetExternd(externdInfo);
+            SetExternd(typemodel.ExterndExternd);
             //2. GPRS 
             txtAPN.Text = typemodel.ApnAPN;
             txtAPNUser.Text = typemodel.ApnUserName;
             txtAPNPassword.Text = typemodel.ApnPassword;
-            BitArray dnsState = (BitArray)(typemodel.DnsState);
-            SetIPDNS(dnsState);
+            SetIPDNS(typemodel.DnsState);
             txtDNS1.Text = typemodel.DnsDNS1;
             txtDNS2.Text = typemodel.DnsDNS2;
             txtPort.Text = typemodel.IpPort;
-            BitArray gPRSState = (BitArray)(typemodel.GprsState);
-            SetGPRSState(gPRSState);
+            SetGPRSState(typemodel.GprsState);
             txtTimeInterval.Text = typemodel.GprsInterval;
             txtGPSSendTimes.Text = typemodel.GprsTimes;
-            BitArray tcpState = (BitArray)(typemodel.TcpState);
-            SetTcpState(tcpState);
+            SetTcpState(typemodel.TcpState);
             // 3. module
-            BitArray bSleepStart = (BitArray)(typemodel.SleepSleepStart);
-            SetbaSleep(bSleepStart);
-            BitArray tModule = (BitArray)(typemodel.ModuleMode);
-            SetModuleMode(tModule);
+            SetbaSleep(typemodel.SleepSleepStart);
+            SetModuleMode(typemodel.ModuleMode);
             txtTrembleTimetoWakeup.Text = typemodel.WakeupTime;
             txtIntoSleepWaitingTime.Text = typemodel.SleepTime;
 
@@ -142,8 +134,7 @@ namespace AVL02ConfigSoft
             txtIntervalOutAOff.Text = typemodel.ShutOilOffTimes;
             txtIntervalOutAOn.Text = typemodel.ShutOilOnTimes;
             txtOutACount.Text = typemodel.ShutOilShutTimes;
-            BitArray accState = (BitArray)(typemodel.ACCState);
-            SetACCState(accState);
+            SetACCState(typemodel.ACCState);
             txtForward.Text = typemodel.ACCHigh;
             txtReverse.Text = typemodel.ACCLow;
         }

@@ -6,7 +6,6 @@ using System.Text;
 using System.Windows.Forms;
 using System.IO;
 using System.IO.Ports;
-using System.IO.Ports;
 
 namespace AVL02ConfigSoft
 {
@@ -526,7 +525,7 @@ namespace AVL02ConfigSoft
                     bt = GetP();
                 // Only a full 4096-byte image is accepted, which matches the size of bytecount and
                 // the fixed offsets read in GetTypeModel.
-                if ((bt.Length == 4096))
+                if (bt.Length == 4096)
                 {
                     app_byte = bt;
                     Program.frm.AddPBar();
@@ -554,8 +553,7 @@ namespace AVL02ConfigSoft
                     txtSMSNumber.Text = typemodel.SosSMSNumber;
                     txtLowBatteryAlarm.Text = typemodel.LowPower;
                     txtShutDownVoltage.Text = typemodel.LowAotuShutDown;
-                    BitArray speedState = typemodel.OverSpeedState;
-                    SetSpeedState(speedState);
+                    SetSpeedState(typemodel.OverSpeedState);
                     txtOverSpeedValue.Text = typemodel.OverSpeed;
                     txtKeepOverSpeedTime.Text = typemodel.OverSpeedCount;
                     txtSendAlarmInterval.Text = typemodel.OverSpeedInterval;
@@ -568,26 +566,20 @@ namespace AVL02ConfigSoft
                     // box's items throws ArgumentOutOfRangeException, which ends the read in the
                     // catch block.
                     cmbGEOState.SelectedIndex = typemodel.GeoMode;
-                    BitArray Externd = typemodel.ExterndExternd;
-                    SetExternd(Externd);
+                    SetExternd(typemodel.ExterndExternd);
                     txtAPN.Text = typemodel.ApnAPN;
                     txtAPNUser.Text = typemodel.ApnUserName;
                     txtAPNPassword.Text = typemodel.ApnPassword;
-                    BitArray dns = typemodel.DnsState;
-                    SetIPDNS(dns);
+                    SetIPDNS(typemodel.DnsState);
                     txtDNS1.Text = typemodel.DnsDNS1;
                     txtDNS2.Text = typemodel.DnsDNS2;
                     txtPort.Text = typemodel.IpPort;
-                    BitArray gprsstate = typemodel.GprsState;
-                    SetGPRSState(gprsstate);
+                    SetGPRSState(typemodel.GprsState);
                     txtTimeInterval.Text = typemodel.GprsInterval;
                     txtGPSSendTimes.Text = typemodel.GprsTimes;
-                    BitArray tcp = typemodel.TcpState;
-                    SetTcpState(tcp);
-                    BitArray sleep = typemodel.SleepSleepStart;
-                    SetbaSleep(sleep);
-                    BitArray module = typemodel.ModuleMode;
-                    SetModuleMode(module);
+                    SetTcpState(typemodel.TcpState);
+                    SetbaSleep(typemodel.SleepSleepStart);
+                    SetModuleMode(typemodel.ModuleMode);
 
                     txtTrembleTimetoWakeup.Text = typemodel.WakeupTime;
                     txtIntoSleepWaitingTime.Text = typemodel.SleepTime;
@@ -597,8 +589,7 @@ namespace AVL02ConfigSoft
                     txtIntervalOutAOff.Text = typemodel.ShutOilOffTimes;
                     txtIntervalOutAOn.Text = typemodel.ShutOilOnTimes;
                     txtOutACount.Text = typemodel.ShutOilShutTimes;
-                    BitArray acc = typemodel.ACCState;
-                    SetACCState(acc);
+                    SetACCState(typemodel.ACCState);
                     txtForward.Text = typemodel.ACCHigh;
                     txtReverse.Text = typemodel.ACCLow;
                     progressBar.Value = progressBar.Minimum;
@@ -764,9 +755,7 @@ namespace AVL02ConfigSoft
                 Program.frm.AddPBar();
                 // Signed 16-bit value in the machine's byte order, so 0xFF 0xFF gives "-1". An
                 // offset too close to the end of the array returns "0".
-                int str = BitConverter.ToInt16(bt, L);
-                string hex = str.ToString();
-                return hex;
+                return BitConverter.ToInt16(bt, L).ToString();
             }
             catch (Exception ie)
             {
@@ -781,8 +770,7 @@ namespace AVL02ConfigSoft
             try
             {
                 Program.frm.AddPBar();
-                byte temp = bt[L];
-                return Convert.ToInt16(temp.ToString());
+                return bt[L];
             }
             catch (Exception ie)
             {
@@ -800,9 +788,7 @@ namespace AVL02ConfigSoft
             try
             {
                 Program.frm.AddPBar();
-                int temp1 = Convert.ToInt32(bt[L]);
-                int temp2 = Convert.ToInt32(bt[H]);
-                return temp1 + temp2 * 256;
+                return bt[L] + bt[H] * 256;
             }
             catch (Exception ie)
             {
@@ -819,10 +805,7 @@ namespace AVL02ConfigSoft
             try
             {
                 Program.frm.AddPBar();
-                byte[] b = new byte[1];
-                b[0] = bt[L];
-                BitArray ba = new BitArray(b);
-                return ba;
+                return new BitArray(new byte[] { bt[L] });
             }
             catch (Exception ie)
             {
