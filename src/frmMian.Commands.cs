@@ -334,7 +334,7 @@ namespace AVL02ConfigSoft
             byte[] bytewrite = Encoding.Default.GetBytes(chwrite);
             for (int i = 0; i < count; i++)
             {
-                bytecount[start] = bytewrite[i];
+                deviceImage[start] = bytewrite[i];
                 start++;
             }
         }
@@ -371,8 +371,8 @@ namespace AVL02ConfigSoft
             // significant byte on little-endian machines.
             byte[] bytewriteH = System.BitConverter.GetBytes(valH);
             byte[] bytewriteL = System.BitConverter.GetBytes(valL);
-            bytecount[Lstart] = bytewriteL[0];
-            bytecount[Hstart] = bytewriteH[0];
+            deviceImage[Lstart] = bytewriteL[0];
+            deviceImage[Hstart] = bytewriteH[0];
 
         }
 
@@ -400,8 +400,8 @@ namespace AVL02ConfigSoft
 
             byte[] bytewriteH = System.BitConverter.GetBytes(valH);
             byte[] bytewriteL = System.BitConverter.GetBytes(valL);
-            bytecount[Lstart] = bytewriteL[0];
-            bytecount[Hstart] = bytewriteH[0];
+            deviceImage[Lstart] = bytewriteL[0];
+            deviceImage[Hstart] = bytewriteH[0];
         }
 
         /// <summary>
@@ -413,7 +413,7 @@ namespace AVL02ConfigSoft
             // 255. Text outside the Int16 range -32768..32767 throws OverflowException.
             int val = Convert.ToInt16(strWrite);
             byte[] bytewrite = System.BitConverter.GetBytes(val);
-            bytecount[start] = bytewrite[0];
+            deviceImage[start] = bytewrite[0];
         }
 
         /// <summary>
@@ -427,7 +427,7 @@ namespace AVL02ConfigSoft
             // CopyTo throw.
             Byte[] ByteArray = new Byte[1];
             ba.CopyTo(ByteArray, 0);
-            bytecount[start] = ByteArray[0];
+            deviceImage[start] = ByteArray[0];
         }
 
         #endregion

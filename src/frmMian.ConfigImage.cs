@@ -231,7 +231,7 @@ namespace AVL02ConfigSoft
             fileAccess.WriteLH(Tools.SetACC_LowACCLADDR, Tools.SetACC_LowACCHADDR, typemodel.ACCLow);
             progressBar.Value = progressBar.Minimum;
         }
-        public void ClearContols()
+        public void ClearControls()
         {
             txtAPN.Text = "";
             txtAPNPassword.Text = "";
@@ -302,11 +302,11 @@ namespace AVL02ConfigSoft
         }
         public void ByteInitial()
         {
-            // Any byte of bytecount that ConstructionPackets does not overwrite is sent to the
+            // Any byte of deviceImage that ConstructionPackets does not overwrite is sent to the
             // device as 0xFF.
-            for (int i = 0; i < bytecount.Length; i++)
+            for (int i = 0; i < deviceImage.Length; i++)
             {
-                bytecount[i] = 0xff;
+                deviceImage[i] = 0xff;
             }
         }
        /***Using iap configuration parameters mode***/
@@ -344,11 +344,11 @@ namespace AVL02ConfigSoft
                     
                     byte[] individual = new byte[256];
                     // j counts 0..255 inside the packet while q walks the matching slice of
-                    // bytecount. For example, i = 2 copies bytecount[512..767]. bytecount must
+                    // deviceImage. For example, i = 2 copies deviceImage[512..767]. deviceImage must
                     // therefore hold at least 16 * 256 = 4096 bytes.
                     for (int j = 0, q = i * 256; q < (i + 1) * 256; q++)
                     {
-                        individual[j] = bytecount[q];
+                        individual[j] = deviceImage[q];
                         j++;
                     }
                     string str3 = "";
@@ -360,7 +360,7 @@ namespace AVL02ConfigSoft
                     crcbyte[1] = (byte)((crcValue & 0x00FF));    
                     // Each packet is 265 bytes: "&E", a two-digit packet number, 256 data bytes,
                     // four CRC hex characters and "#". For example, packet 12 starts "&E12" and
-                    // carries bytecount[2816..3071].
+                    // carries deviceImage[2816..3071].
                     byte[] buffer = new byte[265];
                     buffer[0] = GetByteByStr("&");
                     buffer[1] = GetByteByStr("E");

@@ -142,7 +142,7 @@ namespace AVL02ConfigSoft
         private System.Windows.Forms.TextBox txtDNS1;
         private System.Windows.Forms.Label lblDNS1;
         private System.Windows.Forms.TextBox txtDomain;
-        private System.Windows.Forms.Label lblDomail;
+        private System.Windows.Forms.Label lblDomain;
         private System.Windows.Forms.RadioButton radUDP;
         private System.Windows.Forms.RadioButton radTCP;
         private System.Windows.Forms.CheckBox chkGSM;
@@ -171,7 +171,7 @@ namespace AVL02ConfigSoft
         private System.Windows.Forms.TextBox txtOutACount;
         private System.Windows.Forms.TextBox txtIntervalOutAOn;
         private System.Windows.Forms.TextBox txtIntervalOutAOff;
-        private System.Windows.Forms.Label lxlOutACount;
+        private System.Windows.Forms.Label lblOutACount;
         private System.Windows.Forms.Label lblIntervalOutAOn;
         private System.Windows.Forms.Label lblIntervalOutAOff;
         private System.Windows.Forms.Label lblProtocol;

@@ -17,7 +17,7 @@ namespace AVL02ConfigSoft
         /// Holds the 4096-byte configuration image. It is replaced only after a complete image has
         /// been read from the device.
         /// </summary>
-        private byte[] bytecount = new byte[4096];
+        private byte[] deviceImage = new byte[4096];
         private CRC crc = new CRC();
         private string strLoadDefault = "";
 
@@ -283,7 +283,7 @@ namespace AVL02ConfigSoft
                         // The form is cleared before reading, so a failed read leaves no values
                         // from the earlier configuration.
                         progressBar.Value = progressBar.Minimum;
-                        ClearContols();
+                        ClearControls();
                         Program.frm.AddPBar();
                         // GetP counts failures in flagCount, so it must start at 0 for a read to
                         // get its retries.
@@ -330,7 +330,7 @@ namespace AVL02ConfigSoft
 
                     WriteConfigToFile(SaveConfig.FileName);
                     Tools.ShowMessage("Config data is written to the file \n" + SaveConfig.FileName + " !", MessageBoxIcon.Asterisk);
-                    ClearContols();
+                    ClearControls();
                 }
             }
             catch (Exception ex)
@@ -358,7 +358,7 @@ namespace AVL02ConfigSoft
                 OpenConfig.ShowDialog();
                 if (OpenConfig.FileName != "")
                 {
-                    ClearContols();
+                    ClearControls();
                     ReadConfigFromFile(OpenConfig.FileName);
                 }
             }
@@ -523,7 +523,7 @@ namespace AVL02ConfigSoft
                 // shows "Read error!".
                 if (bt == null)
                     bt = GetP();
-                // Only a full 4096-byte image is accepted, which matches the size of bytecount and
+                // Only a full 4096-byte image is accepted, which matches the size of deviceImage and
                 // the fixed offsets read in GetTypeModel.
                 if (bt.Length == 4096)
                 {
@@ -594,8 +594,8 @@ namespace AVL02ConfigSoft
                     txtReverse.Text = typemodel.ACCLow;
                     progressBar.Value = progressBar.Minimum;
                     Tools.ShowMessage("Read OK!", MessageBoxIcon.Asterisk);
-                    // bytecount becomes the image just read from the device.
-                    bytecount = bt;
+                    // deviceImage becomes the image just read from the device.
+                    deviceImage = bt;
                 }
                 else
                 {

@@ -73,7 +73,7 @@ namespace AVL02ConfigSoft
             this.txtOutACount = new System.Windows.Forms.TextBox();
             this.txtIntervalOutAOn = new System.Windows.Forms.TextBox();
             this.txtIntervalOutAOff = new System.Windows.Forms.TextBox();
-            this.lxlOutACount = new System.Windows.Forms.Label();
+            this.lblOutACount = new System.Windows.Forms.Label();
             this.lblIntervalOutAOn = new System.Windows.Forms.Label();
             this.lblIntervalOutAOff = new System.Windows.Forms.Label();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
@@ -172,7 +172,7 @@ namespace AVL02ConfigSoft
             this.radUDP = new System.Windows.Forms.RadioButton();
             this.lblProtocol = new System.Windows.Forms.Label();
             this.txtDomain = new System.Windows.Forms.TextBox();
-            this.lblDomail = new System.Windows.Forms.Label();
+            this.lblDomain = new System.Windows.Forms.Label();
             this.radDNS = new System.Windows.Forms.RadioButton();
             this.radIP = new System.Windows.Forms.RadioButton();
             this.txtDNS2 = new System.Windows.Forms.TextBox();
@@ -630,7 +630,7 @@ namespace AVL02ConfigSoft
             this.groupBox2.Controls.Add(this.txtOutACount);
             this.groupBox2.Controls.Add(this.txtIntervalOutAOn);
             this.groupBox2.Controls.Add(this.txtIntervalOutAOff);
-            this.groupBox2.Controls.Add(this.lxlOutACount);
+            this.groupBox2.Controls.Add(this.lblOutACount);
             this.groupBox2.Controls.Add(this.lblIntervalOutAOn);
             this.groupBox2.Controls.Add(this.lblIntervalOutAOff);
             this.groupBox2.Location = new System.Drawing.Point(674, 226);
@@ -753,14 +753,14 @@ namespace AVL02ConfigSoft
             this.txtIntervalOutAOff.Size = new System.Drawing.Size(94, 21);
             this.txtIntervalOutAOff.TabIndex = 89;
             // 
-            // lxlOutACount
+            // lblOutACount
             // 
-            this.lxlOutACount.AutoSize = true;
-            this.lxlOutACount.Location = new System.Drawing.Point(6, 94);
-            this.lxlOutACount.Name = "lxlOutACount";
-            this.lxlOutACount.Size = new System.Drawing.Size(41, 12);
-            this.lxlOutACount.TabIndex = 86;
-            this.lxlOutACount.Text = "Count:";
+            this.lblOutACount.AutoSize = true;
+            this.lblOutACount.Location = new System.Drawing.Point(6, 94);
+            this.lblOutACount.Name = "lblOutACount";
+            this.lblOutACount.Size = new System.Drawing.Size(41, 12);
+            this.lblOutACount.TabIndex = 86;
+            this.lblOutACount.Text = "Count:";
             // 
             // lblIntervalOutAOn
             // 
@@ -1664,7 +1664,7 @@ namespace AVL02ConfigSoft
             this.groupGPRS.Controls.Add(this.groupBox5);
             this.groupGPRS.Controls.Add(this.lblProtocol);
             this.groupGPRS.Controls.Add(this.txtDomain);
-            this.groupGPRS.Controls.Add(this.lblDomail);
+            this.groupGPRS.Controls.Add(this.lblDomain);
             this.groupGPRS.Controls.Add(this.radDNS);
             this.groupGPRS.Controls.Add(this.radIP);
             this.groupGPRS.Controls.Add(this.txtDNS2);
@@ -1784,14 +1784,14 @@ namespace AVL02ConfigSoft
             this.txtDomain.Size = new System.Drawing.Size(213, 21);
             this.txtDomain.TabIndex = 104;
             // 
-            // lblDomail
+            // lblDomain
             // 
-            this.lblDomail.AutoSize = true;
-            this.lblDomail.Location = new System.Drawing.Point(10, 210);
-            this.lblDomail.Name = "lblDomail";
-            this.lblDomail.Size = new System.Drawing.Size(47, 12);
-            this.lblDomail.TabIndex = 103;
-            this.lblDomail.Text = "Domain:";
+            this.lblDomain.AutoSize = true;
+            this.lblDomain.Location = new System.Drawing.Point(10, 210);
+            this.lblDomain.Name = "lblDomain";
+            this.lblDomain.Size = new System.Drawing.Size(47, 12);
+            this.lblDomain.TabIndex = 103;
+            this.lblDomain.Text = "Domain:";
             // 
             // radDNS
             // 

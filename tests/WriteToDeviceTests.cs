@@ -66,7 +66,7 @@ namespace AVL02ConfigSoft.Tests
                 Assert.Equal(new[] { "Password must be 6 digits!" }, Harness.Answer(() => passed = (bool)Harness.Call(form, "AllCheck")));
                 Assert.False(passed);
 
-                form.ClearContols();
+                form.ClearControls();
                 Assert.True((bool)Harness.Call(form, "AllCheck"));
             }
         }
@@ -147,7 +147,7 @@ namespace AVL02ConfigSoft.Tests
                 Assert.Equal(300, stored.ReadLH(Tools.SetOver_SpeedLADDR, Tools.SetOver_SpeedHADDR));
                 Assert.Equal("123456", stored.ReadString(Tools.SetUser_PasswordADDR, Tools.SetUser_PasswordLEN));
 
-                form.ClearContols();
+                form.ClearControls();
                 Assert.Contains("Read OK!", Harness.Answer(form.ReadFromDevice));
                 Assert.Equal("60", Harness.Text(form, "txtOverSpeedValue"));
                 Assert.Equal("30", Harness.Text(form, "txtMaxSpeed"));
