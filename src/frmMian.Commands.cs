@@ -425,9 +425,9 @@ namespace AVL02ConfigSoft
             // gives 0xFF, GetDefaultSMSNumber gives 0x02, and a lone checked box in bit 0 gives
             // 0x01. A BitArray longer than 8 bits does not fit the one-byte buffer and makes
             // CopyTo throw.
-            Byte[] ByteArray = new Byte[1];
-            ba.CopyTo(ByteArray, 0);
-            deviceImage[start] = ByteArray[0];
+            byte[] data = new byte[1];
+            ba.CopyTo(data, 0);
+            deviceImage[start] = data[0];
         }
 
         #endregion
@@ -630,12 +630,12 @@ namespace AVL02ConfigSoft
             #endregion
 
             #region 002置SOS状态发送时间
-            string str0 = txtSMSTimerInterval.Text;
+            string smsInterval = txtSMSTimerInterval.Text;
             // This local hides the count field that WriteConfigFromPort resets.
             string count = txtCount.Text;
-            if (str0 != "" && count != "")
+            if (smsInterval != "" && count != "")
             {
-                Write002(newpassword, str0, count);
+                Write002(newpassword, smsInterval, count);
             }
             #endregion
 
@@ -661,18 +661,18 @@ namespace AVL02ConfigSoft
             #endregion
 
             #region 005超速报警提示设置
-            string s = "0";
+            string overSpeedState = "0";
             if (chkSpeedState.Checked)
             {
-                s = "1";
+                overSpeedState = "1";
             }
-            string x = txtOverSpeedValue.Text;
-            string y = txtKeepOverSpeedTime.Text;
-            string z = txtSendAlarmInterval.Text;
+            string overSpeed = txtOverSpeedValue.Text;
+            string keepTime = txtKeepOverSpeedTime.Text;
+            string alarmInterval = txtSendAlarmInterval.Text;
 
-            if (x != "" && y != "" && z != "")
+            if (overSpeed != "" && keepTime != "" && alarmInterval != "")
             {
-                Write005(newpassword, s, x, y, z);
+                Write005(newpassword, overSpeedState, overSpeed, keepTime, alarmInterval);
             }
             #endregion
 
@@ -681,12 +681,12 @@ namespace AVL02ConfigSoft
             string long1 = txtLang1.Text;
             string lat2 = txtLat2.Text;
             string long2 = txtLang2.Text;
-            string x1 = txtGEOSendAlarmInterval.Text;
+            string geoInterval = txtGEOSendAlarmInterval.Text;
             // SelectedIndex is -1 when nothing is chosen, and is sent as "-1".
-            string y1 = cmbGEOState.SelectedIndex.ToString();
-            if (lat1 != "" && lat2 != "" && long1 != "" && long2 != "" && x1 != "")
+            string geoMode = cmbGEOState.SelectedIndex.ToString();
+            if (lat1 != "" && lat2 != "" && long1 != "" && long2 != "" && geoInterval != "")
             {
-                Write006(newpassword, lat1, long1, lat2, long2, x1, y1);
+                Write006(newpassword, lat1, long1, lat2, long2, geoInterval, geoMode);
             }
             #endregion
 
@@ -743,64 +743,64 @@ namespace AVL02ConfigSoft
             // domain in the address field, then 014 with the switch on and both DNS servers. Both
             // modes read the same port box. DNS mode sends nothing unless all four of its boxes
             // are filled.
-            string str0A;
+            string ipMode;
             if (radIP.Checked)
             {
-                str0A = "0";
+                ipMode = "0";
                 string ipA = txtIP.Text;
                 string portA = txtPort.Text;
                 if (ipA != "" && portA != "")
                 {
-                    Write015(newpassword, str0A, ipA, portA);
+                    Write015(newpassword, ipMode, ipA, portA);
                 }
             }
             if (radDNS.Checked)
             {
-                string str0B = "1";
+                string domainMode = "1";
                 string portB = txtPort.Text;
-                string strswitch = txtDomain.Text;
+                string domain = txtDomain.Text;
                 string dns1 = txtDNS1.Text;
                 string dns2 = txtDNS2.Text;
-                string strsw = "1";
-                if (portB != "" && strswitch != "" && dns1 != "" && dns2 != "")
+                string dnsSwitch = "1";
+                if (portB != "" && domain != "" && dns1 != "" && dns2 != "")
                 {
-                    Write015(newpassword, str0B, strswitch, portB);
-                    Write014(newpassword, strsw, dns1, dns2);
+                    Write015(newpassword, domainMode, domain, portB);
+                    Write014(newpassword, dnsSwitch, dns1, dns2);
                 }
             }
             #endregion
 
             #region 016设置enableGPRS
-            string str016 = "0";
+            string gprsState = "0";
             if (chkGPRSState.Checked)
             {
-                str016 = "1";
+                gprsState = "1";
             }
-            Write016(newpassword, str016);
+            Write016(newpassword, gprsState);
             #endregion
 
             #region 018设置GPS定时位置汇报时间,发送次数
             // Command 018 is sent even when both boxes are empty, giving "*000000,018,,#".
-            string str018 = txtTimeInterval.Text;//文本2
-            string str0181 = txtGPSSendTimes.Text;//发送次数
-            Write018(newpassword, str018, str0181);
+            string gprsInterval = txtTimeInterval.Text;//文本2
+            string gpsSendTimes = txtGPSSendTimes.Text;//发送次数
+            Write018(newpassword, gprsInterval, gpsSendTimes);
             #endregion
 
             #region 019设置UDP/TCP
-            string str019 = "0";
+            string tcpState = "0";
             if (radTCP.Checked)
             {
-                str019 = "1";
+                tcpState = "1";
             }
             else
             {
-                str019 = "0";
+                tcpState = "0";
             }
-            Write019(newpassword, str019);
+            Write019(newpassword, tcpState);
             #endregion
 
             #region 021设置first 021 [休眠模式]
-            string str021 = "00";
+            string sleepFlags = "00";
             string SleepMode = "0";
             string TrembleSensor = "0";
             if (chkSleepMode.Checked)
@@ -812,41 +812,41 @@ namespace AVL02ConfigSoft
                 TrembleSensor = "1";
             }
             // The two flags are joined without a comma, so sleep on and tremble off gives "10".
-            str021 = SleepMode + TrembleSensor;
-            Write021(newpassword, str021);
+            sleepFlags = SleepMode + TrembleSensor;
+            Write021(newpassword, sleepFlags);
             #endregion
 
             #region 022设置GPS/GSM模块工作模式
-            string str022x = "0";
-            string str022y = "0";
+            string gpsMode = "0";
+            string gsmMode = "0";
             if (chkGPS.Checked)
             {
-                str022x = "1";
+                gpsMode = "1";
             }
             if (chkGSM.Checked)
             {
-                str022y = "1";
+                gsmMode = "1";
             }
-            Write022(newpassword, str022x, str022y);
+            Write022(newpassword, gpsMode, gsmMode);
             #endregion
 
             #region Write043
 
             // 设置实时摇动唤醒
-            string str_043 = txtTrembleTimetoWakeup.Text;
-            if (str_043 != "")
+            string wakeupTime = txtTrembleTimetoWakeup.Text;
+            if (wakeupTime != "")
             {
-                Write043(newpassword, str_043);
+                Write043(newpassword, wakeupTime);
             }
             #endregion
 
             #region Write044
 
             // 设置GPRS/GSM 等待时间
-            string str044 = txtIntoSleepWaitingTime.Text;
-            if (str044 != "")
+            string sleepWaitTime = txtIntoSleepWaitingTime.Text;
+            if (sleepWaitTime != "")
             {
-                Write044(newpassword, str044);
+                Write044(newpassword, sleepWaitTime);
             }
             #endregion
 
@@ -861,31 +861,31 @@ namespace AVL02ConfigSoft
 
             #region Write117
             // Set load oil and discharge function
-            string str117 = txtMaxSpeed.Text;
-            string str1170 = txtIntervalOutAOff.Text;
-            string str1171 = txtIntervalOutAOn.Text;
-            string str1172 = txtOutACount.Text;
-            if (str117 != "" && str1170 != "" && str1171 != "" & str1172 != "")
+            string maxSpeed = txtMaxSpeed.Text;
+            string intervalOff = txtIntervalOutAOff.Text;
+            string intervalOn = txtIntervalOutAOn.Text;
+            string outACount = txtOutACount.Text;
+            if (maxSpeed != "" && intervalOff != "" && intervalOn != "" & outACount != "")
             {
-                Write117(newpassword, str117, str1170, str1171, str1172);
+                Write117(newpassword, maxSpeed, intervalOff, intervalOn, outACount);
             }
 
 
             #endregion
             #region Write120
             // Set acc detection
-            string str120 = "0";
+            string accState = "0";
             // The state flag is sent even when unchecked, but only when both thresholds are
             // filled.
             if (chkAccelerationState.Checked)
             {
-                str120 = "1";
+                accState = "1";
             }
-            string str1200 = txtForward.Text;
-            string str1201 = txtReverse.Text;
-            if (str1200 != "" && str1201 != "")
+            string forward = txtForward.Text;
+            string reverse = txtReverse.Text;
+            if (forward != "" && reverse != "")
             {
-                Write120(newpassword, str120, str1200, str1201);
+                Write120(newpassword, accState, forward, reverse);
             }
             #endregion
         }

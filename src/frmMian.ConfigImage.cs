@@ -170,9 +170,9 @@ namespace AVL02ConfigSoft
             // It throws FormatException for empty or non-numeric text. On the little-endian
             // Windows platform, GetBytes puts the low byte first, so only that byte is stored. For
             // example, 300 is written as 44.
-            int b = Convert.ToUInt16(typemodel.OverSpeedCount);
-            byte[] cc = System.BitConverter.GetBytes(b);
-            fileAccess.WriteByte(Tools.SetOver_SpeedCountADDR, cc[0]);
+            int overSpeedCount = Convert.ToUInt16(typemodel.OverSpeedCount);
+            byte[] overSpeedCountBytes = System.BitConverter.GetBytes(overSpeedCount);
+            fileAccess.WriteByte(Tools.SetOver_SpeedCountADDR, overSpeedCountBytes[0]);
             fileAccess.WriteLH(Tools.SetOver_SpeedLADDR, Tools.SetOver_SpeedHADDR, typemodel.OverSpeed);
             fileAccess.WriteString(Tools.SetGEO_lat1ADDR, Tools.SetGEO_lat1LEN, typemodel.Geolat1);
             fileAccess.WriteString(Tools.SetGEO_long1ADDR, Tools.SetGEO_long1LEN, typemodel.Geolong1);
@@ -196,9 +196,9 @@ namespace AVL02ConfigSoft
             fileAccess.WriteString(Tools.SetIP_IPADDR, Tools.SetIP_IPLEN, typemodel.IpIP);
             fileAccess.WriteString(Tools.SetIP_PortADDR, Tools.SetIP_PortLEN, typemodel.IpPort);
             fileAccess.WritebyteCount(Tools.SetGPRS_stateADDR, Tools.SetGPRS_stateLEN, typemodel.GprsState);
-            int a = Convert.ToUInt16(typemodel.KeepInterval);
-            byte[] c = System.BitConverter.GetBytes(a);
-            fileAccess.WriteByte(Tools.SetKeep_IntervalADDR, c[0]);
+            int keepInterval = Convert.ToUInt16(typemodel.KeepInterval);
+            byte[] keepIntervalBytes = System.BitConverter.GetBytes(keepInterval);
+            fileAccess.WriteByte(Tools.SetKeep_IntervalADDR, keepIntervalBytes[0]);
             fileAccess.WriteLH(Tools.SetGPRS_IntervalLADDR, Tools.SetGPRS_IntervalHADDR, typemodel.GprsInterval);
             fileAccess.WriteLH(Tools.SetGPRS_TimesLADDR, Tools.SetGPRS_TimesHADDR, typemodel.GprsTimes);
             fileAccess.WritebyteCount(Tools.SetTCP_stateADDR, Tools.SetTCP_stateLEN, typemodel.TcpState);
@@ -209,9 +209,9 @@ namespace AVL02ConfigSoft
             fileAccess.WritebyteCount(Tools.SetIO_PortADDR, Tools.SetIO_PortLEN, typemodel.IoPort);
             fileAccess.WritebyteCount(Tools.SetHeatbeat_SwitchADDR, Tools.SetHeatbeat_SwitchLEN, typemodel.HeatbeatSwitch);
             fileAccess.WriteLH(Tools.SetHeatbeat_IntervalLADDR, Tools.SetHeatbeat_IntervalHADDR, typemodel.HeatbeatInterval);
-            int e = Convert.ToUInt16(typemodel.WakeupTime);
-            byte[] m = System.BitConverter.GetBytes(e);
-            fileAccess.WriteByte(Tools.SetWakeup_TimeADDR, m[0]);
+            int wakeupTime = Convert.ToUInt16(typemodel.WakeupTime);
+            byte[] wakeupTimeBytes = System.BitConverter.GetBytes(wakeupTime);
+            fileAccess.WriteByte(Tools.SetWakeup_TimeADDR, wakeupTimeBytes[0]);
             fileAccess.WriteLH(Tools.SetSleep_TimeLADDR, Tools.SetSleep_TimeHADDR, typemodel.SleepTime);
 
             fileAccess.WritebyteCount(Tools.SetParking_stateADDR, Tools.SetParking_stateLEN, typemodel.ParkingState);
@@ -220,9 +220,9 @@ namespace AVL02ConfigSoft
             fileAccess.WriteLH(Tools.SetShutOil_SpeedLADDR, Tools.SetShutOil_SpeedHADDR, typemodel.ShutOilSpeed);
             fileAccess.WriteLH(Tools.SetShutOil_OffTimesLADDR, Tools.SetShutOil_OffTimesHADDR, typemodel.ShutOilOffTimes);
             fileAccess.WriteLH(Tools.SetShutOil_OnTimesLADDR, Tools.SetShutOil_OnTimesHADDR, typemodel.ShutOilOnTimes);
-            int p = Convert.ToUInt16(typemodel.ShutOilShutTimes);
-            byte[] q = System.BitConverter.GetBytes(p);
-            fileAccess.WriteByte(Tools.SetShutOil_ShutTimesADDR, q[0]);
+            int shutTimes = Convert.ToUInt16(typemodel.ShutOilShutTimes);
+            byte[] shutTimesBytes = System.BitConverter.GetBytes(shutTimes);
+            fileAccess.WriteByte(Tools.SetShutOil_ShutTimesADDR, shutTimesBytes[0]);
             fileAccess.WritebyteCount(Tools.SetExternd_setting2ADDR, Tools.SetExternd_setting2LEN, typemodel.ExterndSetting2);
 
             fileAccess.WritebyteCount(Tools.SetSendType_stateADDR, Tools.SetSendType_stateLEN, typemodel.SendType);
@@ -328,10 +328,10 @@ namespace AVL02ConfigSoft
             // ReadExisting returns only what has arrived so far. The two-second pause gives the
             // device time to answer "FFF" before the reply is checked.
             System.Threading.Thread.Sleep(2000);
-            string str = SPort.ReadExisting();
+            string handshakeReply = SPort.ReadExisting();
             Program.frm.SettxtSport("FFF");
-            Program.frm.SettxtSport(str);
-            if (SplitstrOutGPS(str))
+            Program.frm.SettxtSport(handshakeReply);
+            if (SplitstrOutGPS(handshakeReply))
             {
                 // This announces 16 packets, which matches the loop count below. Changing one
                 // without the other breaks the upload sequence.
@@ -351,7 +351,7 @@ namespace AVL02ConfigSoft
                         individual[j] = deviceImage[q];
                         j++;
                     }
-                    string str3 = "";
+                    string packetHeader = "";
                     ushort crcValue = crc.CalculateCrc16Hex(individual);
                     byte[] crcbyte = new byte[2];
                     // The CRC covers only the 256 data bytes, not the "&E" header. It is sent high
@@ -372,16 +372,16 @@ namespace AVL02ConfigSoft
                         buffer[2] = GetByteByStr("0");
                         int indexInt = i + 1;
                         buffer[3] = GetByteByStr(indexInt.ToString());
-                        str3 = "&E0" + indexInt.ToString();
+                        packetHeader = "&E0" + indexInt.ToString();
                     }
                     else
                     {
                         buffer[2] = GetByteByStr("1");
                         int indexInt = i - 9;
                         buffer[3] = GetByteByStr(indexInt.ToString());
-                        str3 = "&E" + Convert.ToString(i + 1);
+                        packetHeader = "&E" + Convert.ToString(i + 1);
                     }
-                    Program.frm.SettxtSport(str3);
+                    Program.frm.SettxtSport(packetHeader);
                     Program.frm.AddPBar();
                     for (int j = 0; j < 256; j++)
                     {
@@ -401,8 +401,8 @@ namespace AVL02ConfigSoft
                     // The reply to each packet is only logged. A bad reply does not resend the
                     // packet, and the loop moves on to the next one.
                     System.Threading.Thread.Sleep(2000);
-                    string str2 = SPort.ReadExisting();
-                    Program.frm.SettxtSport(str2);
+                    string packetReply = SPort.ReadExisting();
+                    Program.frm.SettxtSport(packetReply);
                     Program.frm.AddPBar();
                 }
                 System.Threading.Thread.Sleep(1000);
