@@ -42,7 +42,7 @@ namespace AVL02ConfigSoft
             {
                 cmbSP.Items.Clear();
                 // OpenPort hands its work to the form's thread with Invoke, so it touches no
-                // control across threads; this check stays off as before.
+                // control across threads; this check stays off.
                 Control.CheckForIllegalCrossThreadCalls = false;
                 string[] PortNames = SerialPort.GetPortNames();//获取串口
                 foreach (string PortName in PortNames)
