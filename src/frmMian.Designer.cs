@@ -131,7 +131,7 @@ namespace AVL02ConfigSoft
         private System.Windows.Forms.Label lblLat2;
         private System.Windows.Forms.Label lblLang1;
         private System.Windows.Forms.Label lblLat1;
-        private System.Windows.Forms.Button button2;
+        private System.Windows.Forms.Button btnInitialize;
         private System.Windows.Forms.SaveFileDialog SaveConfig;
         private System.Windows.Forms.CheckBox chkADA;
         private System.Windows.Forms.CheckBox chkADB;

@@ -138,7 +138,7 @@ namespace AVL02ConfigSoft
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void button2_Click(object sender, EventArgs e)
+        private void btnInitialize_Click(object sender, EventArgs e)
         {
             if (DialogResult.Yes == MessageBox.Show("DO you make sure initialization the unit?", "Notice",
                         MessageBoxButtons.YesNo, MessageBoxIcon.Question))

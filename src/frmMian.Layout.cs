@@ -40,7 +40,7 @@ namespace AVL02ConfigSoft
             this.btnExit = new System.Windows.Forms.Button();
             this.panel2 = new System.Windows.Forms.Panel();
             this.chkAPPSave = new System.Windows.Forms.CheckBox();
-            this.button2 = new System.Windows.Forms.Button();
+            this.btnInitialize = new System.Windows.Forms.Button();
             this.btnWriteToDevice = new System.Windows.Forms.Button();
             this.btnReadFromDevice = new System.Windows.Forms.Button();
             this.BTNWriteF = new System.Windows.Forms.Button();
@@ -371,7 +371,7 @@ namespace AVL02ConfigSoft
             // panel2
             // 
             this.panel2.Controls.Add(this.chkAPPSave);
-            this.panel2.Controls.Add(this.button2);
+            this.panel2.Controls.Add(this.btnInitialize);
             this.panel2.Controls.Add(this.btnExit);
             this.panel2.Controls.Add(this.btnWriteToDevice);
             this.panel2.Controls.Add(this.btnReadFromDevice);
@@ -395,16 +395,16 @@ namespace AVL02ConfigSoft
             this.chkAPPSave.UseVisualStyleBackColor = true;
             this.chkAPPSave.CheckedChanged += new System.EventHandler(this.chkAPPSave_CheckedChanged);
             // 
-            // button2
+            // btnInitialize
             // 
-            this.button2.Anchor = System.Windows.Forms.AnchorStyles.None;
-            this.button2.Location = new System.Drawing.Point(274, 3);
-            this.button2.Name = "button2";
-            this.button2.Size = new System.Drawing.Size(103, 23);
-            this.button2.TabIndex = 68;
-            this.button2.Text = "Initialize";
-            this.button2.UseVisualStyleBackColor = true;
-            this.button2.Click += new System.EventHandler(this.button2_Click);
+            this.btnInitialize.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.btnInitialize.Location = new System.Drawing.Point(274, 3);
+            this.btnInitialize.Name = "btnInitialize";
+            this.btnInitialize.Size = new System.Drawing.Size(103, 23);
+            this.btnInitialize.TabIndex = 68;
+            this.btnInitialize.Text = "Initialize";
+            this.btnInitialize.UseVisualStyleBackColor = true;
+            this.btnInitialize.Click += new System.EventHandler(this.btnInitialize_Click);
             // 
             // btnWriteToDevice
             // 

@@ -78,9 +78,9 @@ namespace AVL02ConfigSoft.Tests
             {
                 long from = Harness.DeviceLogLength();
                 Assert.Equal(new[] { "DO you make sure initialization the unit?", Harness.NotOpen },
-                    Harness.Answer(() => Harness.Click(form, "button2_Click")));
+                    Harness.Answer(() => Harness.Click(form, "btnInitialize_Click")));
                 Harness.OpenPort(form);
-                Assert.Contains("Initialize OK!", Harness.Answer(() => Harness.Click(form, "button2_Click")));
+                Assert.Contains("Initialize OK!", Harness.Answer(() => Harness.Click(form, "btnInitialize_Click")));
                 Assert.Equal("*000000,991#", Harness.DeviceLog(from).Trim());
             }
         }
