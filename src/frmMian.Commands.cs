@@ -329,8 +329,7 @@ namespace AVL02ConfigSoft
             {
                 arrayList.Add('\0');
             }
-            Array arrary = arrayList.ToArray(typeof(System.Char));
-            char[] chwrite = arrary as char[];
+            char[] chwrite = arrayList.ToArray(typeof(char)) as char[];
             byte[] bytewrite = Encoding.Default.GetBytes(chwrite);
             for (int i = 0; i < count; i++)
             {
